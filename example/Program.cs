@@ -28,6 +28,7 @@ static class Program
     foreach (DriverControl page in pages)
     {
       page.Attach(tree);
+      page.Closed += delegate { Console.WriteLine("closed: " + page.Name); };
       page.DoDataExchange(false);
       page.Location = new Point(x, 0);
       x += page.Width;
