@@ -773,9 +773,10 @@ namespace BradeVel.Drivers.ROC_DF1F
       //------
       // destinationID
       //------
-      uint devid;
-      uint locid;
-      devid = uint.Parse(this.udDestinationID.Text);
+      int devid;
+      int locid;
+      // 空欄や数値でない入力は0と読み、範囲外として元の値に戻す。
+      int.TryParse(this.udDestinationID.Text, out devid);
 
       if (bSave)
       // 保存の時点では、範囲外の値がセットされている可能性がある
@@ -783,7 +784,7 @@ namespace BradeVel.Drivers.ROC_DF1F
       //
       // ロードはドライバにより設定された値のため、範囲外の値にはならない。
       {
-        if (devid < 0 || 254 < devid)
+        if (devid < 1 || 254 < devid)
         {
           this.udDestinationID.Text = this.decDestinationIDOldVal.ToString();
           this.udDestinationID.Value = this.decDestinationIDOldVal;
@@ -797,7 +798,7 @@ namespace BradeVel.Drivers.ROC_DF1F
       //------
       // localDestinationID
       //------
-      locid = uint.Parse(this.udLocalDestinationID.Text);
+      int.TryParse(this.udLocalDestinationID.Text, out locid);
 
       if (bSave)
       // 保存の時点では、範囲外の値がセットされている可能性がある
@@ -805,7 +806,7 @@ namespace BradeVel.Drivers.ROC_DF1F
       //
       // ロードはドライバにより設定された値のため、範囲外の値にはならない。
       {
-        if (locid < 0 || 254 < locid)
+        if (locid < 1 || 254 < locid)
         {
           this.udLocalDestinationID.Text = this.decLocalDestinationIDOldVal.ToString();
           this.udLocalDestinationID.Value = this.decLocalDestinationIDOldVal;

@@ -72,14 +72,17 @@ namespace BradeVel.Drivers.ROC_DF1F.Tests
       Assert.Equal("002", tree["[node],model"]);
     }
 
-    [Fact]
-    public void DestinationIdsTypedOutOfRangeFallBackToTheLastGoodValue()
+    [Theory]
+    [InlineData("300", "300")]
+    [InlineData("0", "0")]
+    [InlineData("", "-3")]
+    public void DestinationIdsTypedOutOfRangeFallBackToTheLastGoodValue(string destination, string local)
     {
       PropertyTree tree = Tree("[node],destinationid=5", "[node],localdestinationid=6");
       MachineSIOControl page = Open<MachineSIOControl>(tree);
       // Typed into the boxes' text, as a user does; the host saves before the boxes check it.
-      page.udDestinationID.Controls.OfType<TextBox>().Single().Text = "300";
-      page.udLocalDestinationID.Controls.OfType<TextBox>().Single().Text = "300";
+      page.udDestinationID.Controls.OfType<TextBox>().Single().Text = destination;
+      page.udLocalDestinationID.Controls.OfType<TextBox>().Single().Text = local;
       page.DoDataExchange(true);
       Assert.Equal("5", tree["[node],destinationid"]);
       Assert.Equal("6", tree["[node],localdestinationid"]);
