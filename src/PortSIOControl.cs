@@ -53,10 +53,9 @@ namespace BradeVel.Drivers.ROC_DF1F
         (Button)ControlGet("bnDefault");
       // The button goes to the bottom-right corner. This uses Size as set by InitializeComponent,
       // so it must run after that call.
-      Point dfBtn_pos =
+      bnDefault.Location =
         new Point(Size.Width - bnDefault.Size.Width,
                   Size.Height - bnDefault.Size.Height);
-      bnDefault.Location = dfBtn_pos;
 
       //DF1Mode
       m_TitleTbl[String.Format("[sio],{0}", "df1mode")] = lbDF1Mode.Text;
