@@ -374,10 +374,7 @@ namespace BradeVel.Drivers.ROC_DF1F
                 String.Format("[sio],{0}", "errordetection"),
                 new string[] {"0", "1"});
       //SourceID
-      NumericUpDown udSourceID =
-        (NumericUpDown)ControlGet("udSourceID");
-      // The range 0 to 254 matches the Maximum set on udSourceID in InitializeComponent. This
-      // local hides the field of the same name and is found by name through ControlGet.
+      // The range 0 to 254 matches the Maximum set on udSourceID in InitializeComponent.
       if (!bSave || udSourceID.Value >= 0 && udSourceID.Value <= 254) {
         this.DDX_Text(bSave, udSourceID,
                  String.Format("[sio],{0}", "sourceid"));
