@@ -846,8 +846,8 @@ namespace BradeVel.Drivers.ROC_DF1F
       if (!bSave)
       {
         // 上位(ROC_PLUS)から指定された状態の中から、Compatibleビットを見てシリーズだけにマスクをかける。
-        ushort modelSet = (ushort)(System.Convert.ToUInt16(m_api["[node]," + "model"]) & ROC_DF1F_COMPATIBLE_BIT_MASK);
-        m_api[strPropertyName] = modelSet.ToString();
+        ushort series = (ushort)(System.Convert.ToUInt16(m_api["[node]," + "model"]) & ROC_DF1F_COMPATIBLE_BIT_MASK);
+        m_api[strPropertyName] = series.ToString();
       }
 
       base.DDX_Combo(bSave, ctl, strPropertyName, strVals);
