@@ -859,7 +859,7 @@ namespace BradeVel.Drivers.ROC_DF1F
     private ushort GetPLCModel()
     {
       ushort plcModel = (ushort)this.cbPlcSeries.SelectedIndex;
-      if (this.rbCompatibleMode.Checked && plcModel != (ushort)MachineSIOControl.ROC_DF1F_SERIES.CONTROL_LOGIX)
+      if (this.rbCompatibleMode.Checked && plcModel != (ushort)ROC_DF1F_SERIES.CONTROL_LOGIX)
       {
         plcModel |= ROC_DF1F_PB3_COMPATIBLE_MODE;
       }
